@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class InGameScriptCS : MonoBehaviour {
+
+	public bool launched = false;
+
+	public void launchGame()
+	{
+		launched = true;
+	}
+}
